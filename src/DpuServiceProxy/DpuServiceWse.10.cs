@@ -700,5 +700,12 @@ namespace DpuProxyLayer.DpuServiceProxy {
                         Descriptions,
                         docMessage}, this.AddDivisions1OperationCompleted, userState);
         }
+        
+        private void OnAddDivisions1OperationCompleted(object arg) {
+            if ((this.AddDivisions1Completed != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AddDivisions1Completed(this, new AddDivisions1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -1,46 +1,7 @@
 namespace DpuProxyLayer.DpuServiceProxy {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="DpuServiceSoap", Namespace="http://vendor.example/")]
     public partial class DpuServiceWse : Microsoft.Web.Services3.WebServicesClientProtocol {
-        
-        private System.Threading.SendOrPostCallback SetGroupsStations1OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SetGroupStationsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SetGroupStations1OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CreateGroupsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CreateGroups1OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ChangeGroupNameOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ChangeGroupName1OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback RemoveGroupsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback RemoveGroups1OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetGroupStationsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetGroupStations1OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetGroupProfilesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetGroupProfiles1OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SetGroupsProfilesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SetGroupsProfiles1OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SetGroupProfilesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SetGroupProfiles1OperationCompleted;
-        
         public void SetGroupsStations1Async(int nSecure, string sStation, string sUser, string[] Groups, string[] Stations, bool fRemoveAllFirst, System.Xml.XmlNode docMessage) {
             this.SetGroupsStations1Async(nSecure, sStation, sUser, Groups, Stations, fRemoveAllFirst, docMessage, null);
         }
@@ -66,7 +27,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/SetGroupStations", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/SetGroupStations", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SetGroupStations(bool fSecure, string sGroup, string[] Stations, bool fRemoveAllFirst) {
             this.Invoke("SetGroupStations", new object[] {
                         fSecure,
@@ -97,7 +58,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/SetGroupStations1", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/SetGroupStations1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SetGroupStations1(int nSecure, string sStation, string sUser, string sGroup, string[] Stations, bool fRemoveAllFirst, ref System.Xml.XmlNode docMessage) {
             object[] results = this.Invoke("SetGroupStations1", new object[] {
                         nSecure,
@@ -135,7 +96,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/CreateGroups", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/CreateGroups", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void CreateGroups(bool fSecure, string[] StrGroups) {
             this.Invoke("CreateGroups", new object[] {
                         fSecure,
@@ -162,7 +123,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/CreateGroups1", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/CreateGroups1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void CreateGroups1(int nSecure, string sStation, string sUser, string[] StrGroups, ref System.Xml.XmlNode docMessage) {
             object[] results = this.Invoke("CreateGroups1", new object[] {
                         nSecure,
@@ -196,7 +157,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ChangeGroupName", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/ChangeGroupName", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void ChangeGroupName(bool fSecure, string sOldName, string sNewName) {
             this.Invoke("ChangeGroupName", new object[] {
                         fSecure,
@@ -225,7 +186,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ChangeGroupName1", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/ChangeGroupName1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void ChangeGroupName1(int nSecure, string sStation, string sUser, string sOldName, string sNewName, ref System.Xml.XmlNode docMessage) {
             object[] results = this.Invoke("ChangeGroupName1", new object[] {
                         nSecure,
@@ -261,7 +222,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/RemoveGroups", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/RemoveGroups", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void RemoveGroups(bool fSecure, string[] sGroups) {
             this.Invoke("RemoveGroups", new object[] {
                         fSecure,
@@ -288,7 +249,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/RemoveGroups1", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/RemoveGroups1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void RemoveGroups1(int nSecure, string sStation, string sUser, string[] Groups, ref System.Xml.XmlNode docMessage) {
             object[] results = this.Invoke("RemoveGroups1", new object[] {
                         nSecure,
@@ -322,7 +283,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/GetGroupStations", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetGroupStations", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("Stations")]
         public string[] GetGroupStations(bool fSecure, string[] Groups) {
             object[] results = this.Invoke("GetGroupStations", new object[] {
@@ -351,7 +312,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/GetGroupStations1", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetGroupStations1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("Stations")]
         public string[] GetGroupStations1(int nSecure, string sStation, string sUser, string[] Groups, ref System.Xml.XmlNode docMessage) {
             object[] results = this.Invoke("GetGroupStations1", new object[] {
@@ -387,7 +348,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/GetGroupProfiles", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetGroupProfiles", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("Profiles")]
         public string[] GetGroupProfiles(bool fSecure, string sGroup) {
             object[] results = this.Invoke("GetGroupProfiles", new object[] {
@@ -416,7 +377,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/GetGroupProfiles1", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetGroupProfiles1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("Profiles")]
         public string[] GetGroupProfiles1(int nSecure, string sStation, string sUser, string sGroup, ref System.Xml.XmlNode docMessage) {
             object[] results = this.Invoke("GetGroupProfiles1", new object[] {
@@ -452,7 +413,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/SetGroupsProfiles", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/SetGroupsProfiles", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SetGroupsProfiles(bool fSecure, string[] Groups, string[] Profiles, bool fRemoveAllFirst) {
             this.Invoke("SetGroupsProfiles", new object[] {
                         fSecure,
@@ -483,7 +444,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/SetGroupsProfiles1", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/SetGroupsProfiles1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SetGroupsProfiles1(int nSecure, string sStation, string sUser, string[] Groups, string[] Profiles, bool fRemoveAllFirst, ref System.Xml.XmlNode docMessage) {
             object[] results = this.Invoke("SetGroupsProfiles1", new object[] {
                         nSecure,
@@ -521,7 +482,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/SetGroupProfiles", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/SetGroupProfiles", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SetGroupProfiles(bool fSecure, string sGroup, string[] Profiles, bool fRemoveAllFirst) {
             this.Invoke("SetGroupProfiles", new object[] {
                         fSecure,
@@ -552,7 +513,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/SetGroupProfiles1", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/SetGroupProfiles1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SetGroupProfiles1(int nSecure, string sStation, string sUser, string sGroup, string[] Profiles, bool fRemoveAllFirst, ref System.Xml.XmlNode docMessage) {
             object[] results = this.Invoke("SetGroupProfiles1", new object[] {
                         nSecure,
@@ -590,7 +551,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/RemoveGroupProfiles", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/RemoveGroupProfiles", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void RemoveGroupProfiles(bool fSecure, string[] Profiles) {
             this.Invoke("RemoveGroupProfiles", new object[] {
                         fSecure,

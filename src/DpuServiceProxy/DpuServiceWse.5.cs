@@ -53,7 +53,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/GetSubProfile", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetSubProfile", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void GetSubProfile(bool fSecure, string sStation, string sUser, string sSName, string sSType, int sSVersion, ref string sConfiguration, ref uint uiAdjustInfo, ref string sMetaInfo, ref System.DateTime dtLastChange) {
             // In the wrapped literal style the parameter names become the XML element names and
             // their order becomes the element order. Renaming or reordering an entry here or in
@@ -119,7 +119,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/GetSubProfile1", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetSubProfile1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void GetSubProfile1(int nSecure, string sStation, string sUser, string sSName, string sSType, int nSVersion, ref string sConfiguration, ref uint uiAdjustInfo, ref string sMetaInfo, ref System.DateTime dtLastChange, ref System.Xml.XmlNode docMessage) {
             // The same wire rules apply as in GetSubProfile. docMessage is an XML node that is
             // sent in the request and then replaced by the node from the response.
@@ -182,7 +182,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/ChangeSubProfile", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/ChangeSubProfile", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void ChangeSubProfile(bool fSecure, string sStation, string sUser, string sSName, string sSType, int nSVersion, string sConfiguration, uint uiAdjustInfo, string sMetaInfo) {
             // The results are ignored because this operation has no return, ref or out values. A
             // SOAP fault surfaces as a SoapException from Invoke, so returning normally is the
@@ -232,7 +232,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/AddStationsToDivision1", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/AddStationsToDivision1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddStationsToDivision1(int nSecure, string sStation, string sUser, string sDivision, string[] Stations, ref System.Xml.XmlNode docMessage) {
             // Stations is serialized as an array element between sDivision and docMessage.
             object[] results = this.Invoke("AddStationsToDivision1", new object[] {
@@ -276,7 +276,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/GetDivisionStationList", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetDivisionStationList", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("Divisions")]
         public string[] GetDivisionStationList(bool fSecure, string sStation, string sUser, out string[] Stations, out string[] Aliases) {
             // Only fSecure, sStation and sUser form the request. Stations and Aliases exist only
@@ -324,7 +324,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/GetDivisionStationList1", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetDivisionStationList1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("Divisions")]
         public string[] GetDivisionStationList1(int nSecure, string sStation, string sUser, ref System.Xml.XmlNode docMessage, out string[] Stations, out string[] Aliases) {
             // docMessage is sent as a request element because it is ref. Stations and Aliases are
@@ -373,7 +373,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/RemoveDivisions", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/RemoveDivisions", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void RemoveDivisions(bool fSecure, string sStation, string sUser, string[] Divisions) {
             // The Divisions array is sent as one element in the request; the reply carries no
             // values, so nothing is read back.
@@ -411,7 +411,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/RemoveDivisions1", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/RemoveDivisions1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void RemoveDivisions1(int nSecure, string sStation, string sUser, string[] Divisions, ref System.Xml.XmlNode docMessage) {
             // The order here must match the service's request elements: Divisions, then docMessage
             // last.
@@ -452,7 +452,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/ChangeDivisions", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/ChangeDivisions", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void ChangeDivisions(bool fSecure, string sStation, string sUser, string sDivisionOld, string sDivisionNew, string sDescription) {
             // Both the old and the new division name are sent in one request. The reply carries no
             // values.
@@ -494,7 +494,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/ChangeDivisions1", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/ChangeDivisions1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void ChangeDivisions1(int nSecure, string sStation, string sUser, string sDivisionOld, string sDivisionNew, string sDescription, ref System.Xml.XmlNode docMessage) {
             // docMessage travels last in the request, after the three division values.
             object[] results = this.Invoke("ChangeDivisions1", new object[] {
@@ -538,7 +538,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/RemoveStationsFromDivision", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/RemoveStationsFromDivision", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void RemoveStationsFromDivision(bool fSecure, string sStation, string sUser, string sDivision, string[] Stations) {
             // No results are read. Failures reach the caller only as exceptions from Invoke.
             this.Invoke("RemoveStationsFromDivision", new object[] {
@@ -576,7 +576,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/RemoveStationsFromDivision1", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/RemoveStationsFromDivision1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void RemoveStationsFromDivision1(int nSecure, string sStation, string sUser, string sDivision, string[] Stations, ref System.Xml.XmlNode docMessage) {
             object[] results = this.Invoke("RemoveStationsFromDivision1", new object[] {
                         nSecure,
@@ -617,7 +617,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/SupportDivisionStation", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/SupportDivisionStation", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool SupportDivisionStation() {
             // The operation has no arguments, so an empty array is passed and the request contains
             // only the wrapper element.
@@ -651,7 +651,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/SupportDivisionStation1", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/SupportDivisionStation1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool SupportDivisionStation1(int nCryptoMethod, string sStation, string sUser, ref System.Xml.XmlNode docMessage) {
             // nCryptoMethod takes the first position that nSecure holds in the other numbered
             // operations. The element name on the wire follows this parameter name.
@@ -692,7 +692,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/GetAliasesList", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetAliasesList", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("Stations")]
         public string[] GetAliasesList(bool fSecure, string sStation, string sUser, out string[] Aliaes) {
             object[] results = this.Invoke("GetAliasesList", new object[] {

@@ -52,7 +52,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/ClaimLicense1", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/ClaimLicense1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("guid")]
         public System.Guid[] ClaimLicense1(int nSecure, string sStation, string sUser, string[] Manufacturer, string[] Module, string[] Version, string[] Type, string[] SubType, ref System.Xml.XmlNode docMessage, out string[] keys) {
             // Each name passed to Invoke or InvokeAsync is matched to a method of this class, not
@@ -117,7 +117,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         
         /// <remarks/>
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/ReleaseLicense", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/ReleaseLicense", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void ReleaseLicense(bool fSecure, string sStation, string sUser, System.Guid[] guids) {
             // The reply carries no value. Failure shows up only as an exception thrown by Invoke,
             // such as a SOAP fault or a transport error.
@@ -157,7 +157,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/ReleaseLicense1", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/ReleaseLicense1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void ReleaseLicense1(int nSecure, string sStation, string sUser, System.Guid[] guids, ref System.Xml.XmlNode docMessage) {
             // The numbered operations send nSecure as an int, where the unnumbered ones send
             // fSecure as a bool. They also exchange a docMessage.
@@ -203,7 +203,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/FeedBackLicense", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/FeedBackLicense", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void FeedBackLicense(bool fSecure, string sStation, string sUser, System.Guid[] guids) {
             // Same request shape as ReleaseLicense, but a separate operation on the service.
             this.Invoke("FeedBackLicense", new object[] {
@@ -240,7 +240,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/FeedBackLicense1", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/FeedBackLicense1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void FeedBackLicense1(int nSecure, string sStation, string sUser, System.Guid[] guids, ref System.Xml.XmlNode docMessage) {
             object[] results = this.Invoke("FeedBackLicense1", new object[] {
                         nSecure,
@@ -282,7 +282,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/GetProfileDS", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetProfileDS", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DS_Profile GetProfileDS(bool fSecure, string sStation, string sUser, string sProfileName, int nProfileVersion) {
             // The profile is looked up by name and version. The returned DS_Profile is built by
             // deserializing the reply.
@@ -324,7 +324,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/GetProfileDS1", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetProfileDS1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DS_Profile GetProfileDS1(int nSecure, string sStation, string sUser, string sProfileName, int nProfileVersion, ref System.Xml.XmlNode docMessage) {
             object[] results = this.Invoke("GetProfileDS1", new object[] {
                         nSecure,
@@ -369,7 +369,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/GetSubProfileDS", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetSubProfileDS", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DS_Profile GetSubProfileDS(bool fSecure, string sStation, string sUser, string sSubProfileName, string sSubProfileType, int nSubProfileVersion) {
             // sSubProfileName must come before sSubProfileType, matching the parameter order. Both
             // are strings, so swapping them compiles but sends the wrong values.
@@ -411,7 +411,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/GetSubProfileDS1", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetSubProfileDS1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DS_Profile GetSubProfileDS1(int nSecure, string sStation, string sUser, string sSubProfileName, string sSubProfileType, int nSubProfileVersion, ref System.Xml.XmlNode docMessage) {
             // Same argument order as GetSubProfileDS, with docMessage added last as a ref value.
             object[] results = this.Invoke("GetSubProfileDS1", new object[] {
@@ -458,7 +458,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/UpdateData", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/UpdateData", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateData(bool fSecure, string sStation, string sUser, DS_Profile ds) {
             // The whole DS_Profile passed in is serialized into the request body.
             this.Invoke("UpdateData", new object[] {
@@ -498,7 +498,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/UpdateData1", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/UpdateData1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateData1(int nSecure, string sStation, string sUser, DS_Profile ds, ref System.Xml.XmlNode docMessage) {
             object[] results = this.Invoke("UpdateData1", new object[] {
                         nSecure,
@@ -540,7 +540,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/GetProfileNames", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetProfileNames", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("StrProfileNames")]
         public string[] GetProfileNames(bool fSecure, string sStation, string sUser, string sSubProfileName, string sSubProfileType, int nSubProfileVersion, bool fDecorate) {
             // fDecorate is passed through as given, and the service decides what it does. The
@@ -588,7 +588,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/GetProfileNames1", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetProfileNames1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("StrProfileNames")]
         public string[] GetProfileNames1(int nSecure, string sStation, string sUser, string sSubProfileName, string sSubProfileType, int nSubProfileVersion, bool fDecorate, ref System.Xml.XmlNode docMessage) {
             // GetProfileNames1 and GetProfileNames2 take identical parameters and differ only in
@@ -640,7 +640,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/GetProfileNames2", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetProfileNames2", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("StrProfileNames")]
         public string[] GetProfileNames2(int nSecure, string sStation, string sUser, string sSubProfileName, string sSubProfileType, int nSubProfileVersion, bool fDecorate, ref System.Xml.XmlNode docMessage) {
             // This matches GetProfileNames1 apart from the operation name and action.
@@ -690,7 +690,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuservice.example/GetSubProfileNames", RequestNamespace="http://dpuservice.example/", ResponseNamespace="http://dpuservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetSubProfileNames", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("StrNames")]
         public string[] GetSubProfileNames(bool fSecure, string sStation, string sUser, string sProfileName, int nProfileVersion, bool fDecorate) {
             // The reply array is read from the StrNames element. The profile-name calls use

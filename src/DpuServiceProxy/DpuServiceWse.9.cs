@@ -39,7 +39,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/Ping1", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/Ping1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void Ping1(string sStation, string sUser, ref System.Xml.XmlNode docMessage) {
             // The name "Ping1" must equal this method's name, because Invoke looks up the SOAP
             // metadata of the calling method by that string. Renaming the method without changing
@@ -86,7 +86,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ServerStatus", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/ServerStatus", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("Values")]
         public string[] ServerStatus(bool fSecure, string sStation, string sUser) {
             // All three arguments are sent in signature order, and nothing is read back except the
@@ -124,7 +124,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ServerStatus1", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/ServerStatus1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("Values")]
         public string[] ServerStatus1(int nMethod, string sStation, string sUser, ref System.Xml.XmlNode docMessage) {
             // nMethod takes the place of the bool fSecure used by ServerStatus, and docMessage is
@@ -170,7 +170,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/GetLogContent", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetLogContent", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("Values")]
         public string[] GetLogContent(bool fSecure, string sStation, string sUser, out bool fEnabled) {
             // fEnabled is an out parameter, so it is not part of the request, and only three
@@ -209,7 +209,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/GetLogContent1", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetLogContent1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("Values")]
         public string[] GetLogContent1(int nCryptoMethod, string sStation, string sUser, int nValueCount, ref System.Xml.XmlNode docMessage, out bool fEnabled) {
             // Unlike GetLogContent, this variant also sends nValueCount and the ref docMessage.
@@ -257,7 +257,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ClearLogContent", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/ClearLogContent", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void ClearLogContent(bool fSecure, string sStation, string sUser) {
             // ClearLogContent returns nothing, so the result of Invoke is discarded. A SOAP fault
             // surfaces as an exception thrown from Invoke.
@@ -293,7 +293,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ClearLogContent1", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/ClearLogContent1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void ClearLogContent1(int nSecure, string sStation, string sUser, ref System.Xml.XmlNode docMessage) {
             // nSecure is an int here, where ClearLogContent takes a bool. docMessage is added as a
             // ref value.
@@ -331,7 +331,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/EnableLogging", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/EnableLogging", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void EnableLogging(bool fSecure, string sStation, string sUser, ref bool fEnable) {
             // fEnable is a ref parameter: the requested state is sent, and the value the server
             // returns then overwrites it.
@@ -372,7 +372,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/EnableLogging1", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/EnableLogging1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void EnableLogging1(int nSecure, string sStation, string sUser, ref bool fEnable, ref System.Xml.XmlNode docMessage) {
             // Both fEnable and docMessage are ref values, so both are sent and both are read back.
             object[] results = this.Invoke("EnableLogging1", new object[] {
@@ -414,7 +414,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/SendALiveNotification", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/SendALiveNotification", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SendALiveNotification(bool fSecure, string sStation, string sUser, string sModule, System.DateTime dtClient, string sMessage, ref uint uiAction) {
             // All seven values are sent, including uiAction, which the server may change.
             object[] results = this.Invoke("SendALiveNotification", new object[] {
@@ -460,7 +460,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/SendALiveNotification1", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/SendALiveNotification1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SendALiveNotification1(int nSecure, string sStation, string sUser, string sModule, System.DateTime dtClient, string sMessage, ref uint uiAction, ref System.Xml.XmlNode docMessage) {
             // Both uiAction and docMessage are ref values, so they are sent and also returned.
             object[] results = this.Invoke("SendALiveNotification1", new object[] {
@@ -507,7 +507,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/GetInvolvedStations", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetInvolvedStations", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetInvolvedStations(bool fSecure, string sExtPName) {
             // This overload sends only fSecure and sExtPName and names no station or user.
             // GetInvolvedStations1 sends both.
@@ -541,7 +541,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/GetInvolvedStations1", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetInvolvedStations1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetInvolvedStations1(int nSecure, string sStation, string sUser, string sExtPName, ref System.Xml.XmlNode docMessage) {
             // Station and user are sent here in addition to sExtPName, in this order.
             object[] results = this.Invoke("GetInvolvedStations1", new object[] {
@@ -581,7 +581,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/SetAliveReturnState", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/SetAliveReturnState", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SetAliveReturnState(bool fSecure, string sStation, string sUser, string[] Stations, int nBit, bool fState) {
             // Stations, nBit and fState are sent as given, and nothing is returned. The result of
             // Invoke is discarded, and faults surface as exceptions.
@@ -622,7 +622,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/SetAliveReturnState1", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/SetAliveReturnState1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SetAliveReturnState1(int nSecure, string sStation, string sUser, string[] Stations, int nBit, bool fState, ref System.Xml.XmlNode docMessage) {
             // The same values as SetAliveReturnState are sent, with an int nSecure and the ref
             // docMessage added last.
@@ -666,7 +666,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/GetMessage", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetMessage", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void GetMessage(bool fSecure, string sStation, string sUser, ref System.Xml.XmlNode docMessage) {
             // Only docMessage is read back, which makes the caller's node both the request content
             // and the reply slot.
@@ -704,7 +704,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/GetMessage1", RequestNamespace="http://vendor.example/", ResponseNamespace="http://vendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/GetMessage1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void GetMessage1(int nSecure, string sStation, string sUser, ref System.Xml.XmlNode docMessage) {
             // The layout matches GetMessage, except that nSecure is an int rather than a bool.
             object[] results = this.Invoke("GetMessage1", new object[] {

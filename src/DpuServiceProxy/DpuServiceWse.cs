@@ -8,13 +8,11 @@ namespace DpuProxyLayer.DpuServiceProxy {
     using System.Xml;
     using System.ComponentModel.Design.Serialization;
     using Microsoft.Web.Services3;
-    using Microsoft.Web.Services3.Messaging;
-    using Microsoft.Web.Services3.Design;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="DpuServiceSoap", Namespace="http://dpuvendor.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="DpuServiceSoap", Namespace="http://calroro.com/")]
     public partial class DpuServiceWse : Microsoft.Web.Services3.WebServicesClientProtocol {
         private System.Threading.SendOrPostCallback ChangeSubProfile1OperationCompleted;
         private System.Threading.SendOrPostCallback DeleteSubProfileOperationCompleted;
@@ -203,6 +201,19 @@ namespace DpuProxyLayer.DpuServiceProxy {
                 base.UseDefaultCredentials = value;
                 this.useDefaultCredentialsSetExplicitly = true;
             }
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
         }
 
         public event ChangeSubProfile1CompletedEventHandler ChangeSubProfile1Completed;
@@ -509,7 +520,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
 
         public event AddStationsToDivisionCompletedEventHandler AddStationsToDivisionCompleted;
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuvendor.example/ChangeSubProfile1", RequestNamespace="http://dpuvendor.example/", ResponseNamespace="http://dpuvendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/ChangeSubProfile1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void ChangeSubProfile1(int nSecure, string sStation, string sUser, string sSName, string sSType, int nSVersion, System.DateTime dtLastChange, string sConfiguration, uint uiAdjustInfo, string sMetaInfo, ref System.Xml.XmlNode docMessage) {
             object[] results = this.Invoke("ChangeSubProfile1", new object[] {
                         nSecure,
@@ -555,7 +566,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuvendor.example/DeleteSubProfile", RequestNamespace="http://dpuvendor.example/", ResponseNamespace="http://dpuvendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/DeleteSubProfile", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteSubProfile(bool fSecure, string sStationC, string sUserC, string sSNameC, string sSTypeC, int nSVersion) {
             this.Invoke("DeleteSubProfile", new object[] {
                         fSecure,
@@ -590,7 +601,7 @@ namespace DpuProxyLayer.DpuServiceProxy {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dpuvendor.example/DeleteSubProfile1", RequestNamespace="http://dpuvendor.example/", ResponseNamespace="http://dpuvendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calroro.com/DeleteSubProfile1", RequestNamespace="http://calroro.com/", ResponseNamespace="http://calroro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteSubProfile1(int nCryptoMethod, string sStation, string sUser, string sSName, string sSType, int nSVersion, ref System.Xml.XmlNode docMessage) {
             object[] results = this.Invoke("DeleteSubProfile1", new object[] {
                         nCryptoMethod,
