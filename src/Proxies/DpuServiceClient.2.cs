@@ -6,8 +6,6 @@ using System.Data;
 using DpuUtilities;
 using DpuUtilities.ErrorCodes;
 using DpuUtilities.Exceptions;
-using DpuUtilities.Logging;
-using DpuUtilities.Cache;
 using DpuUtilities.Crypto;
 using DpuUtilities.TransferStream;
 
