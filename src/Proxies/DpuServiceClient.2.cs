@@ -904,6 +904,7 @@ namespace DpuProxyLayer.Proxies
                 // The returned guid identifies this transfer for every later UploadStream and
                 // UploadStreamEnd call.
                 tm.guid = WSService.UploadStreamBegin(sStation, sUser, ref container);
+                errorGuid = tm.guid;
                 m_LockWebServiceCall.Set();
                 SetAccessSuccess(sFunction, TimeSpan.MinValue);
 
@@ -1030,6 +1031,104 @@ namespace DpuProxyLayer.Proxies
 			finally
 			{
 				wterp.Ready.Set();
+			}
+		}
+
+		/// <summary>
+		/// Adds a sub-profile version to a profile version. Under secure transmission the names,
+		/// type, configuration and meta info are encrypted first; versions, timestamp and adjust
+		/// flags are sent unencrypted.
+		/// </summary>
+		public void AddSubProfile(string sMachine, string sUser,
+			string sProfileName, int nProfileVersion,
+			string sSubProfileName, string sSubProfileType, int nSubProfileVersion,
+			DateTime dtLastChange, string sConfiguration, uint uiAdjustInfo, string sMetaInfo)
+		{
+			string sFunction = string.Format("{0}.AddSubProfile()", GetType().Name);
+			bool fSecureTransmission = IsSecure();
+			WorkerThreadExchangeProfiles wte = new WorkerThreadExchangeProfiles(sFunction + "Worker",
+				m_fSecureTransmission, m_SecureTransmissionMethod, PrepareMachineName(sMachine), PrepareUserName(sUser));
+			try
+			{
+				if (sConfiguration == null)
+				{
+					sConfiguration = string.Empty;
+				}
+				if (fSecureTransmission)
+				{
+					try
+					{
+						sProfileName = Cryptography.Encrypt(sProfileName, m_sW2C, m_SecureTransmissionMethod);
+						sSubProfileName = Cryptography.Encrypt(sSubProfileName, m_sW2C, m_SecureTransmissionMethod);
+						sSubProfileType = Cryptography.Encrypt(sSubProfileType, m_sW2C, m_SecureTransmissionMethod);
+						sConfiguration = Cryptography.Encrypt(sConfiguration, m_sW2C, m_SecureTransmissionMethod);
+						sMetaInfo = Cryptography.Encrypt(sMetaInfo, m_sW2C, m_SecureTransmissionMethod);
+					}
+					catch (System.Exception ec)
+					{
+						SetAccessFault(sFunction, TimeSpan.MinValue);
+						throw new DpuException(ec, _sActor, sFunction, ErrorCode.Cryption);
+					}
+				}
+				m_dtLastAccessAttempt = DateTime.UtcNow;
+				if (m_LockWebServiceCall.WaitOne(m_nWaitOnServiceClientTimeOut, false))
+				{
+					wte.Profile = sProfileName;
+					wte.NProfileVersion = nProfileVersion;
+					wte.SubProfile = sSubProfileName;
+					wte.SubProfileType = sSubProfileType;
+					wte.NSubProfileVersion = nSubProfileVersion;
+					wte.LastChange = dtLastChange;
+					wte.Configuration = sConfiguration;
+					wte.NAdjustInfo = uiAdjustInfo;
+					wte.MetaInfo = sMetaInfo;
+					System.Threading.Thread robot = new System.Threading.Thread(AddSubProfileWorker);
+					robot.IsBackground = true;
+					robot.Start(wte);
+					bool timeout = wte.Ready.WaitOne(m_nServiceThreadTimeOut, false);
+					m_LockWebServiceCall.Set();
+					if (timeout)
+					{
+						if (wte.DpuException != null)
+						{
+							throw wte.DpuException;
+						}
+						SetAccessSuccess(sFunction, wte.Duration);
+						if (wte.DocMessage != null && m_MessageEvent != null)
+						{
+							m_MessageEvent(Host, new DpuUtilities.Messaging.DpuMessages(wte.DocMessage));
+						}
+					}
+					else
+					{
+						wte.TimerStop();
+						robot.Abort();
+						if (wte.DpuException != null)
+						{
+							throw wte.DpuException;
+						}
+						throw new DpuException(_sActor, sFunction, "timeout", ErrorCode.NoConnection);
+					}
+				}
+				else
+				{
+					throw new DpuException(_sActor, sFunction, "timeout", ErrorCode.NoConnection);
+				}
+			}
+			catch (System.Web.Services.Protocols.SoapException se)
+			{
+				SetAccessFault(sFunction, wte.Duration);
+				throw new DpuException(se);
+			}
+			catch (DpuUtilities.Exceptions.DpuException de)
+			{
+				SetAccessFault(sFunction, wte.Duration);
+				throw de;
+			}
+			catch (System.Exception e)
+			{
+				SetAccessFault(sFunction, wte.Duration);
+				throw new DpuException(e, _sActor, sFunction, ErrorCode.FunctionCallFailed);
 			}
 		}
 		#endregion addSubProfile

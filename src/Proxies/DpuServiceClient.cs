@@ -120,6 +120,45 @@ namespace DpuProxyLayer.Proxies
         }
 
         /// <summary>
+        /// This runs on the background thread started by GetLicenseOverView and leaves the answer
+        /// in exchange.Result.
+        /// </summary>
+        private void GetLicenseOverViewWorker(object obj)
+        {
+            WorkerThreadExchange exchange = (WorkerThreadExchange)obj;
+
+            try
+            {
+                exchange.TimerStart();
+                if (exchange.CryptoMethod == Cryptography.Method.PureXml || m_nServerVersion > 15)
+                {
+                    XmlNode aMessage1 = exchange.DocMessage;
+                    exchange.Result = WSService.GetLicenseOverView1(exchange.CryptoMethod_, exchange.Station, exchange.User, ref aMessage1);
+                    exchange.DocMessage = aMessage1;
+                }
+                else
+                {
+                    exchange.Result = WSService.GetLicenseOverView(exchange.IsSecure, exchange.Station, exchange.User);
+                }
+                exchange.TimerStop();
+            }
+            catch (SoapException ex)
+            {
+                exchange.TimerStop();
+                exchange.DpuException = new DpuException(ex);
+            }
+            catch (Exception ex)
+            {
+                exchange.TimerStop();
+                exchange.DpuException = new DpuException(ex, _sActor, exchange.Function, ErrorCode.FunctionCallException);
+            }
+            finally
+            {
+                exchange.Ready.Set();
+            }
+        }
+
+        /// <summary>
         /// This runs on the background thread started by ClaimLicense. Every outcome is written
         /// into the exchange, and Ready is always set at the end.
         /// </summary>
@@ -907,66 +946,6 @@ namespace DpuProxyLayer.Proxies
                 SetAccessFault(sFunction, exchange.Duration);
                 ds = null;
                 throw new DpuException(ex, _sActor, sFunction, ErrorCode.FunctionCallException);
-            }
-        }
-
-        /// <summary>
-        /// This fills Names. On the newer path it tries GetProfileNames2 first.
-        /// </summary>
-        private void GetProfileNamesWorker(object obj)
-        {
-            WorkerThreadExchangeProfiles exchange = (WorkerThreadExchangeProfiles)obj;
-            try
-            {
-                exchange.TimerStart();
-                if (exchange.CryptoMethod == Cryptography.Method.PureXml || m_nServerVersion > 15)
-                {
-                    XmlNode aMessage1 = exchange.DocMessage;
-                    try
-                    {
-                        // Decorate is passed through unchanged to every variant.
-                        exchange.Names = WSService.GetProfileNames2(exchange.CryptoMethod_, exchange.Station, exchange.User, exchange.SubProfile, exchange.SubProfileType, exchange.NSubProfileVersion, exchange.Decorate, ref aMessage1);
-                        exchange.DocMessage = aMessage1;
-                    }
-                    catch (SoapHeaderException ex)
-                    {
-                        // A server that lacks GetProfileNames2 answers with ActionNotSupported. In
-                        // that case the same request is repeated with GetProfileNames1, reusing
-                        // the same message node.
-                        if (ex.Code.Name == "ActionNotSupported")
-                        {
-                            exchange.Names = WSService.GetProfileNames1(exchange.CryptoMethod_, exchange.Station, exchange.User, exchange.SubProfile, exchange.SubProfileType, exchange.NSubProfileVersion, exchange.Decorate, ref aMessage1);
-                            exchange.DocMessage = aMessage1;
-                        }
-                        else
-                        {
-                            // Other header faults go on to the SoapException catch below, since
-                            // SoapHeaderException derives from it.
-                            throw ex;
-                        }
-                    }
-                }
-                else
-                {
-                    // The old path has no message node, so DocMessage stays as it was.
-                    exchange.Names = WSService.GetProfileNames(exchange.IsSecure, exchange.Station, exchange.User, exchange.SubProfile, exchange.SubProfileType, exchange.NSubProfileVersion, exchange.Decorate);
-                }
-                exchange.TimerStop();
-                return;
-            }
-            catch (SoapException ex)
-            {
-                exchange.TimerStop();
-                exchange.DpuException = new DpuException(ex);
-            }
-            catch (Exception ex)
-            {
-                exchange.TimerStop();
-                exchange.DpuException = new DpuException(ex, _sActor, exchange.Function, ErrorCode.FunctionCallException);
-            }
-            finally
-            {
-                exchange.Ready.Set();
             }
         }
     }
