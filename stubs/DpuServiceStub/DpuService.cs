@@ -10,6 +10,7 @@ using System.IO;
 using System.Linq;
 using System.Xml;
 using System.Xml.Serialization;
+using DpuProxyLayer.DpuServiceProxy;
 using DpuUtilities.Crypto;
 
 namespace DpuServiceStub
@@ -442,21 +443,13 @@ namespace DpuServiceStub
             }
         }
 
-        /// <summary>A data set in the shape of DS_Profile, schema and rows.</summary>
+        /// <summary>The rows as a DS_Profile, which travels as schema and diffgram.</summary>
         private static DataSet ProfileSet(DataTable rows)
         {
-            DataSet ds = new DataSet("DS_Profile");
-            DataTable table = ds.Tables.Add("PROFILE");
-            table.Columns.Add("NAME", typeof(string));
-            table.Columns.Add("TYPE", typeof(string));
-            table.Columns.Add("VERSION", typeof(int));
-            table.Columns.Add("LASTCHANGE", typeof(DateTime));
-            table.Columns.Add("CONFIGURATION", typeof(string));
-            table.Columns.Add("ADJUSTINFO", typeof(long));
-            table.Columns.Add("METAINFO", typeof(string));
+            DS_Profile ds = new DS_Profile();
             foreach (DataRow row in rows.Rows)
             {
-                table.Rows.Add(row[0], row[1], Convert.ToInt32(row[2]), new DateTime((long)row[3], DateTimeKind.Utc), row[4], row[5], row[6]);
+                ds.PROFILE.Rows.Add(row[0], row[1], Convert.ToInt32(row[2]), new DateTime((long)row[3], DateTimeKind.Utc), row[4], row[5], row[6]);
             }
             return ds;
         }
