@@ -29,8 +29,8 @@ namespace DpuProxyLayer.Proxies
 
         /// <summary>The gate that lets one service call run at a time, free at start.</summary>
         private readonly AutoResetEvent m_LockWebServiceCall = new AutoResetEvent(true);
-        private int m_nWaitOnServiceClientTimeOut = 120000;
-        private int m_nServiceThreadTimeOut = 120000;
+        private readonly int m_nWaitOnServiceClientTimeOut = 120000;
+        private readonly int m_nServiceThreadTimeOut = 120000;
 
         private readonly string m_sUser = Environment.UserName;
         private readonly string m_sModule = AppDomain.CurrentDomain.FriendlyName;

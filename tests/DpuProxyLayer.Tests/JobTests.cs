@@ -15,7 +15,7 @@ namespace DpuProxyLayer.Tests
     /// Every job of DpuServiceClient against the stand-in server; the classes below run them
     /// with the "1" operations, with the old ones, and with secure transmission on.
     /// </summary>
-    public abstract class JobTests<TServer> : IClassFixture<TServer> where TServer : StubServer
+    public abstract class JobTests<TServer> : IClassFixture<TServer>, IDisposable where TServer : StubServer
     {
         private readonly TServer m_Server;
         private readonly DpuServiceClient m_Client;
@@ -24,6 +24,11 @@ namespace DpuProxyLayer.Tests
         {
             m_Server = server;
             m_Client = server.Client();
+        }
+
+        public void Dispose()
+        {
+            m_Client.Dispose();
         }
 
         private static readonly DateTime s_LastChange = new DateTime(2026, 3, 4, 5, 6, 7, DateTimeKind.Utc);
