@@ -235,10 +235,11 @@ namespace DpuProxyLayer.Proxies
 			}
 		}
 		/// <summary>
-		/// Loads a profile version as a DS_Profile data set. The possibly encrypted profile name is
-		/// kept in m_sCurrProfileName before the call, so it is set even if the load then fails.
+		/// Loads a profile version as a DS_Profile data set and returns it. The possibly encrypted
+		/// profile name is kept in m_sCurrProfileName before the call, so it is set even if the load
+		/// then fails.
 		/// </summary>
-		public void LoadProfile(string sMachine, string sUser, string sProfileName, int nProfileVersion)
+		public DS_Profile LoadProfile(string sMachine, string sUser, string sProfileName, int nProfileVersion)
 		{
 			//INIT
 			String sFunction = String.Format("{0}.LoadProfile()", this.GetType().Name);
@@ -341,6 +342,7 @@ namespace DpuProxyLayer.Proxies
 				dsProfile = null;
 				throw new DpuException(e, _sActor, sFunction, ErrorCode.SystemFault);
 			}
+			return dsProfile;
 		}
 		#endregion loadProfile
 
@@ -614,9 +616,10 @@ namespace DpuProxyLayer.Proxies
 
                 // A second element is created and appended, and only the returned content is
                 // copied into it by InnerXml, so the result stays owned by docRights whatever node
-                // the service returned. Each successful call adds another "rights" element.
+                // the service returned. Each successful call adds another "rights" element, under
+                // the document's root if it has one.
                 XmlNode nodeRight = docRights.CreateElement("rights");
-                docRights.AppendChild(nodeRight);
+                (docRights.DocumentElement ?? (XmlNode)docRights).AppendChild(nodeRight);
                 nodeRight.InnerXml = nodeRights.InnerXml;
             }
 			catch (System.Web.Services.Protocols.SoapException se)
@@ -840,6 +843,7 @@ namespace DpuProxyLayer.Proxies
                     }
                     else
                     {
+                        wte.TimerStop();
                         robot.Abort();
                         if (wte.DpuException != null)
                         {
@@ -880,7 +884,8 @@ namespace DpuProxyLayer.Proxies
         /// <summary>
         /// Uploads every file listed by the transfer manager in three steps: begin (the server
         /// returns the transfer guid), one UploadStream per file, then UploadStreamEnd with 1 for
-        /// success. On any failure the end call is sent with 0 before the error is rethrown.
+        /// success. On any failure the end call is sent with 0, once the handle is free, before the
+        /// error is rethrown.
         /// </summary>
         public void UploadStreams(string sStation, string sUser, TransferStreamManagerSend tm)
         {
@@ -898,14 +903,23 @@ namespace DpuProxyLayer.Proxies
                 container = tm.Container;
 
                 m_dtLastAccessAttempt = DateTime.UtcNow;
-                // Here the wait is limited to 500 ms and the result is not checked, so the call
-                // goes ahead even if the handle was not taken.
-                m_LockWebServiceCall.WaitOne(500, false);
-                // The returned guid identifies this transfer for every later UploadStream and
-                // UploadStreamEnd call.
-                tm.guid = WSService.UploadStreamBegin(sStation, sUser, ref container);
+                // Each call goes ahead only once the handle is taken, and gives it back even when
+                // the call fails, so the cleanup below can take it again.
+                if (!m_LockWebServiceCall.WaitOne(m_nWaitOnServiceClientTimeOut, false))
+                {
+                    throw new DpuException(_sActor, sFunction, "timeout", ErrorCode.Timeout);
+                }
+                try
+                {
+                    // The returned guid identifies this transfer for every later UploadStream and
+                    // UploadStreamEnd call.
+                    tm.guid = WSService.UploadStreamBegin(sStation, sUser, ref container);
+                }
+                finally
+                {
+                    m_LockWebServiceCall.Set();
+                }
                 errorGuid = tm.guid;
-                m_LockWebServiceCall.Set();
                 SetAccessSuccess(sFunction, TimeSpan.MinValue);
 
                 tm.Container = container;
@@ -926,17 +940,35 @@ namespace DpuProxyLayer.Proxies
                     ts.PackFile(path, trgpath, loadguid);
 
                     m_dtLastAccessAttempt = DateTime.UtcNow;
-                    m_LockWebServiceCall.WaitOne(500, false);
-                    WSService.UploadStream(sStation, sUser, tm.guid, ts.Container);
-                    m_LockWebServiceCall.Set();
+                    if (!m_LockWebServiceCall.WaitOne(m_nWaitOnServiceClientTimeOut, false))
+                    {
+                        throw new DpuException(_sActor, sFunction, "timeout", ErrorCode.Timeout);
+                    }
+                    try
+                    {
+                        WSService.UploadStream(sStation, sUser, tm.guid, ts.Container);
+                    }
+                    finally
+                    {
+                        m_LockWebServiceCall.Set();
+                    }
                     SetAccessSuccess(sFunction, TimeSpan.MinValue);
                 }
 
                 // end up upload succesfully
                 m_dtLastAccessAttempt = DateTime.UtcNow;
-                m_LockWebServiceCall.WaitOne(500, false);
-                WSService.UploadStreamEnd(sStation, sUser, tm.guid, 1);
-                m_LockWebServiceCall.Set();
+                if (!m_LockWebServiceCall.WaitOne(m_nWaitOnServiceClientTimeOut, false))
+                {
+                    throw new DpuException(_sActor, sFunction, "timeout", ErrorCode.Timeout);
+                }
+                try
+                {
+                    WSService.UploadStreamEnd(sStation, sUser, tm.guid, 1);
+                }
+                finally
+                {
+                    m_LockWebServiceCall.Set();
+                }
                 SetAccessSuccess(sFunction, TimeSpan.MinValue);
             }
             catch (System.Web.Services.Protocols.SoapException se)
@@ -947,10 +979,18 @@ namespace DpuProxyLayer.Proxies
                 {
                     SetAccessFault(sFunction, TimeSpan.MinValue);
 
-                    m_LockWebServiceCall.WaitOne(500, false);
-                    WSService.UploadStreamEnd(sStation, sUser, errorGuid, 0);
-                    m_LockWebServiceCall.Set();
-                    SetAccessSuccess(sFunction, TimeSpan.MinValue);
+                    if (m_LockWebServiceCall.WaitOne(m_nWaitOnServiceClientTimeOut, false))
+                    {
+                        try
+                        {
+                            WSService.UploadStreamEnd(sStation, sUser, errorGuid, 0);
+                        }
+                        finally
+                        {
+                            m_LockWebServiceCall.Set();
+                        }
+                        SetAccessSuccess(sFunction, TimeSpan.MinValue);
+                    }
                 }
                 catch
                 {
@@ -963,10 +1003,18 @@ namespace DpuProxyLayer.Proxies
                 try
                 {
                     m_dtLastAccessAttempt = DateTime.UtcNow;
-                    m_LockWebServiceCall.WaitOne(500, false);
-                    WSService.UploadStreamEnd(sStation, sUser, errorGuid, 0);
-                    m_LockWebServiceCall.Set();
-                    SetAccessSuccess(sFunction, TimeSpan.MinValue);
+                    if (m_LockWebServiceCall.WaitOne(m_nWaitOnServiceClientTimeOut, false))
+                    {
+                        try
+                        {
+                            WSService.UploadStreamEnd(sStation, sUser, errorGuid, 0);
+                        }
+                        finally
+                        {
+                            m_LockWebServiceCall.Set();
+                        }
+                        SetAccessSuccess(sFunction, TimeSpan.MinValue);
+                    }
                 }
                 catch
                 {

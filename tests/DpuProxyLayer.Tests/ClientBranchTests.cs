@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Xml;
 using DpuProxyLayer.Proxies;
 using DpuUtilities.ErrorCodes;
 using DpuUtilities.Exceptions;
@@ -74,6 +75,18 @@ namespace DpuProxyLayer.Tests
                 Assert.Equal(ErrorCode.SystemFault, Assert.Throws<DpuException>(() => client.UploadStreams(null, null, tm)).Code);
             }
             Assert.False(File.Exists(Path.Combine(m_Server.UploadFolder, "kept-back.txt")));
+        }
+
+        [Fact]
+        public void AnUploadWhoseEndAlsoFailsLeavesTheClientFreeForTheNextCall()
+        {
+            using (DpuServiceClient client = new DpuServiceClient("http://127.0.0.1:" + StubServer.FreePort() + "/DpuService.asmx", StubServer.Key))
+            {
+                Assert.Equal(ErrorCode.SystemFault, Assert.Throws<DpuException>(() => client.UploadStreams(null, null, new TransferStreamManagerSend())).Code);
+                XmlDocument doc = new XmlDocument();
+                doc.LoadXml("<sql/>");
+                Assert.Equal(ErrorCode.SystemFault, Assert.Throws<DpuException>(() => client.SqlExecute(ref doc)).Code);
+            }
         }
     }
 }

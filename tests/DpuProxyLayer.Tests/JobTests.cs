@@ -115,8 +115,9 @@ namespace DpuProxyLayer.Tests
         public void LoadProfile()
         {
             AddProfiles("Load", 1, 2);
-            m_Client.LoadProfile(null, null, "Load", 2);
+            DS_Profile ds = m_Client.LoadProfile(null, null, "Load", 2);
 
+            Assert.Equal("<cfg v=\"2\"/>", Assert.Single(ds.PROFILE.Rows.Cast<System.Data.DataRow>())["CONFIGURATION"]);
             Assert.True(m_Client.LastAccessSucceeded);
             Assert.Equal("DpuServiceClient.LoadProfile()", m_Client.LastAccessFunction);
         }
@@ -201,9 +202,9 @@ namespace DpuProxyLayer.Tests
             XmlDocument removes = new XmlDocument();
             removes.LoadXml("<rights><right module=\"M\" group=\"G\" id=\"1\" language=\"en\"/></rights>");
             m_Client.RemoveRights("RightsStation", "RightsUser", removes.DocumentElement);
-            docRights = new XmlDocument();
+            docRights.LoadXml("<all/>");
             m_Client.GetRights("RightsStation", "RightsUser", "", "", "", "", ref docRights);
-            Assert.Equal(new[] { "write", "none" }, docRights.SelectNodes("/rights/right").Cast<XmlNode>().Select(n => n.InnerText).ToArray());
+            Assert.Equal(new[] { "write", "none" }, docRights.SelectNodes("/all/rights/right").Cast<XmlNode>().Select(n => n.InnerText).ToArray());
         }
 
         [Fact]
