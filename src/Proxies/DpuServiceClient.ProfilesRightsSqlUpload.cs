@@ -114,13 +114,13 @@ namespace DpuProxyLayer.Proxies
 					System.Threading.Thread robot = new System.Threading.Thread(DeleteProfileWorker);
 					robot.IsBackground = true;
 					robot.Start(wte);
-					// WaitOne returns true when the worker signalled Ready in time, so "timeout"
-					// is true on completion and false on expiry.
-					bool timeout = wte.Ready.WaitOne(m_nServiceThreadTimeOut, false);
+					// WaitOne returns true when the worker signalled Ready in time, and false on
+					// expiry.
+					bool fReady = wte.Ready.WaitOne(m_nServiceThreadTimeOut, false);
 					// The handle is released before the result is examined, so a thrown exception
 					// below never leaves later calls blocked on it.
 					m_LockWebServiceCall.Set();
-					if (timeout)
+					if (fReady)
 					{
 						if (wte.DpuException != null)
 						{
@@ -276,9 +276,9 @@ namespace DpuProxyLayer.Proxies
 					System.Threading.Thread robot = new System.Threading.Thread(LoadProfileWorker);
 					robot.IsBackground = true;
 					robot.Start(wte);
-					bool timeout = wte.Ready.WaitOne(m_nServiceThreadTimeOut, false);
+					bool fReady = wte.Ready.WaitOne(m_nServiceThreadTimeOut, false);
 					m_LockWebServiceCall.Set();
-					if (timeout)
+					if (fReady)
 					{
 						if (wte.DpuException != null)
 						{
@@ -418,9 +418,9 @@ namespace DpuProxyLayer.Proxies
                     System.Threading.Thread robot = new System.Threading.Thread(PublishRightsWorker);
                     robot.IsBackground = true;
                     robot.Start(wte);
-                    bool timeout = wte.Ready.WaitOne(m_nServiceThreadTimeOut, false);
+                    bool fReady = wte.Ready.WaitOne(m_nServiceThreadTimeOut, false);
                     m_LockWebServiceCall.Set();
-                    if (timeout)
+                    if (fReady)
                     {
                         if (wte.DpuException != null)
                         {
@@ -577,9 +577,9 @@ namespace DpuProxyLayer.Proxies
                     System.Threading.Thread robot = new System.Threading.Thread(GetRightsWorker);
                     robot.IsBackground = true;
                     robot.Start(wte);
-                    bool timeout = wte.Ready.WaitOne(m_nServiceThreadTimeOut, false);
+                    bool fReady = wte.Ready.WaitOne(m_nServiceThreadTimeOut, false);
                     m_LockWebServiceCall.Set();
-                    if (timeout)
+                    if (fReady)
                     {
                         if (wte.DpuException != null)
                         {
@@ -713,9 +713,9 @@ namespace DpuProxyLayer.Proxies
                     System.Threading.Thread robot = new System.Threading.Thread(RemoveRightsWorker);
                     robot.IsBackground = true;
                     robot.Start(wte);
-                    bool timeout = wte.Ready.WaitOne(m_nServiceThreadTimeOut, false);
+                    bool fReady = wte.Ready.WaitOne(m_nServiceThreadTimeOut, false);
                     m_LockWebServiceCall.Set();
-                    if (timeout)
+                    if (fReady)
                     {
                         if (wte.DpuException != null)
                         {
@@ -824,9 +824,9 @@ namespace DpuProxyLayer.Proxies
                     System.Threading.Thread robot = new System.Threading.Thread(SqlExecuteWorker);
                     robot.IsBackground = true;
                     robot.Start(wte);
-                    bool timeout = wte.Ready.WaitOne(m_nServiceThreadTimeOut, false);
+                    bool fReady = wte.Ready.WaitOne(m_nServiceThreadTimeOut, false);
                     m_LockWebServiceCall.Set();
-                    if (timeout)
+                    if (fReady)
                     {
                         if (wte.DpuException != null)
                         {
@@ -1133,9 +1133,9 @@ namespace DpuProxyLayer.Proxies
 					System.Threading.Thread robot = new System.Threading.Thread(AddSubProfileWorker);
 					robot.IsBackground = true;
 					robot.Start(wte);
-					bool timeout = wte.Ready.WaitOne(m_nServiceThreadTimeOut, false);
+					bool fReady = wte.Ready.WaitOne(m_nServiceThreadTimeOut, false);
 					m_LockWebServiceCall.Set();
-					if (timeout)
+					if (fReady)
 					{
 						if (wte.DpuException != null)
 						{
