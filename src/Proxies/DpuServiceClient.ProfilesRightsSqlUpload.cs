@@ -890,17 +890,13 @@ namespace DpuProxyLayer.Proxies
         public void UploadStreams(string sStation, string sUser, TransferStreamManagerSend tm)
         {
 			string sFunction = string.Format("{0}.UploadStreams()", GetType().Name);
-            // Counts the files handed to the upload loop.
-            int fileCount = 0;
-            string path;
             Guid errorGuid = Guid.Empty;
             try
             {
-                XmlNode container = null;
                 // The container must be prepared before the begin call, because the server fills
                 // it in through the ref argument and it is written back into the manager.
                 tm.PrepareContainer();
-                container = tm.Container;
+                XmlNode container = tm.Container;
 
                 m_dtLastAccessAttempt = DateTime.UtcNow;
                 // Each call goes ahead only once the handle is taken, and gives it back even when
@@ -926,15 +922,12 @@ namespace DpuProxyLayer.Proxies
                 foreach (XmlNode node in tm.GetFilesList())
                 {
                     // upload streams
-                    fileCount++;
-                    string trgpath = string.Empty;
-                    string loadguid = string.Empty;   
-                    path = node.InnerText;
+                    string path = node.InnerText;
                     // Each file node must carry "targetpath" and "guid" attributes; if one is
                     // missing the indexer returns null and the loop fails, which leads to the end
                     // call with 0.
-                    trgpath = node.Attributes["targetpath"].InnerText;
-                    loadguid = node.Attributes["guid"].InnerText;
+                    string trgpath = node.Attributes["targetpath"].InnerText;
+                    string loadguid = node.Attributes["guid"].InnerText;
                     
                     TransferStreamSend ts = new TransferStreamSend();
                     ts.PackFile(path, trgpath, loadguid);
